@@ -250,10 +250,10 @@ namespace ExternalTool
             }
         }
 
-        public void SetValues()
+        public bool SetValues()
         {
-            // Parsing stops at the first bad box. Fields read before it take the new values, later
-            // ones keep their old values, and sendButton_Click saves regardless.
+            // Parsing stops at the first bad box. The message is shown, false is returned, and
+            // sendButton_Click then opens no dialog and writes no file.
             try
             {
                 gravityValue = double.Parse(gravityBox.Text);
@@ -267,18 +267,22 @@ namespace ExternalTool
                 platformLocation = int.Parse(platformPositionBox.Text);
 
                 numLevels = int.Parse(numLevelBox.Text);
+                return true;
             }
             catch (Exception)
             {
                 MessageBox.Show("There's an invalid value somewhere", "Error");
-
+                return false;
             }
         }
 
 
         private void sendButton_Click(object sender, EventArgs e)
         {
-            SetValues();
+            if (!SetValues())
+            {
+                return;
+            }
 
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = "Text File|*.txt";

@@ -130,5 +130,15 @@ namespace ExternalTool.Tests
                 Assert.All(lines, l => Assert.InRange(int.Parse(l[1]), 0, 899));
             }
         }
+
+        [Fact]
+        public void AnInvalidValueIsReportedAndNothingIsSaved()
+        {
+            Box("gravityBox").Text = "";
+            var seen = ClickYeet("settings.txt");
+
+            Assert.Equal(new[] { "Error" }, seen);
+            Assert.Empty(Directory.GetFiles(dir));
+        }
     }
 }
