@@ -46,12 +46,13 @@ namespace ExternalTool.Tests
                 seen.Add(dialog.Text);
                 string answer = queue.Count > 0 ? queue.Dequeue() : null;
                 var buttons = All(dialog).OfType<Button>().ToList();
-                if (answer == null || !All(dialog).OfType<ComboBox>().Any())
+                var comboBoxes = All(dialog).OfType<ComboBox>().ToList();
+                if (answer == null || comboBoxes.Count == 0)
                 {
                     (buttons.FirstOrDefault(b => b.Text == "Cancel") ?? buttons.FirstOrDefault(b => b.Text == "OK"))?.PerformClick();
                     return;
                 }
-                All(dialog).OfType<ComboBox>().ElementAt(1).Text = Path.Combine(dir, answer);
+                comboBoxes[1].Text = Path.Combine(dir, answer);
                 buttons.First(b => b.Text == "Save").PerformClick();
             };
             timer.Start();
