@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
+using System.Globalization;
 
 namespace ExternalTool
 {
@@ -122,6 +123,7 @@ namespace ExternalTool
             {
                 CheckSender(sender, e);
                 string limiter;
+                long limit;
 
                 if (((TextBox)sender).Text.Contains("."))
                 {
@@ -134,21 +136,22 @@ namespace ExternalTool
 
 
                 // Only the integer part is checked against the bar, so "2.7" in gravityBox moves
-                // the bar to 2 while the box keeps 2.7 for SetValues to save. Empty text or text
-                // below the minimum sets the bar to its minimum but leaves the text as typed. Text
-                // above the maximum is rewritten, so 1500 in platformPositionBox becomes 1200.
-                if (limiter.Equals("") || int.Parse(limiter) < ((TrackBar)trackSender).Minimum)
+                // the bar to 2 while the box keeps 2.7 for SetValues to save. Empty text, text that
+                // is not a whole number (such as a lone "-") or text below the minimum sets the bar
+                // to its minimum but leaves the text as typed. Text above the maximum is rewritten,
+                // so 1500 in platformPositionBox becomes 1200.
+                if (limiter.Equals("") || !long.TryParse(limiter, out limit) || limit < ((TrackBar)trackSender).Minimum)
                 {
                     ((TrackBar)trackSender).Value = ((TrackBar)trackSender).Minimum; ;
                 }
-                else if (int.Parse(limiter) > ((TrackBar)trackSender).Maximum)
+                else if (limit > ((TrackBar)trackSender).Maximum)
                 {
                     ((TrackBar)trackSender).Value = ((TrackBar)trackSender).Maximum;
                     ((TextBox)sender).Text = ((TrackBar)trackSender).Maximum.ToString();
                 }
                 else
                 {
-                    ((TrackBar)trackSender).Value = int.Parse(limiter);
+                    ((TrackBar)trackSender).Value = (int)limit;
                 }
             }
 
@@ -253,7 +256,8 @@ namespace ExternalTool
         public bool SetValues()
         {
             // Parsing stops at the first bad box. The message is shown, false is returned, and
-            // sendButton_Click then opens no dialog and writes no file.
+            // sendButton_Click then opens no dialog and writes no file. The platform spread takes
+            // no sign, as Random.Next cannot take a negative bound.
             try
             {
                 gravityValue = double.Parse(gravityBox.Text);
@@ -264,7 +268,7 @@ namespace ExternalTool
                 hpValue = int.Parse(hpBox.Text);
 
                 platformNum = int.Parse(platformNumBox.Text);
-                platformLocation = int.Parse(platformPositionBox.Text);
+                platformLocation = int.Parse(platformPositionBox.Text, NumberStyles.AllowLeadingWhite | NumberStyles.AllowTrailingWhite);
 
                 numLevels = int.Parse(numLevelBox.Text);
                 return true;

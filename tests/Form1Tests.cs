@@ -103,6 +103,14 @@ namespace ExternalTool.Tests
             Box("platformPositionBox").Text = "1500";
             Assert.Equal(1200, Bar("platformPositionBar").Value);
             Assert.Equal("1200", Box("platformPositionBox").Text);
+
+            Box("hpBox").Text = "-";
+            Assert.Equal(1, Bar("playerHPBar").Value);
+            Assert.Equal("-", Box("hpBox").Text);
+
+            Box("scrollBox").Text = "99999999999";
+            Assert.Equal(300, Bar("scrollBar").Value);
+            Assert.Equal("300", Box("scrollBox").Text);
         }
 
         [Fact]
@@ -139,6 +147,11 @@ namespace ExternalTool.Tests
             var seen = ClickYeet("settings.txt");
 
             Assert.Equal(new[] { "Error" }, seen);
+            Assert.Empty(Directory.GetFiles(dir));
+
+            Box("gravityBox").Text = "1";
+            Box("platformPositionBox").Text = "-5";
+            Assert.Equal(new[] { "Error" }, ClickYeet("settings.txt", "1.txt"));
             Assert.Empty(Directory.GetFiles(dir));
         }
     }
