@@ -142,7 +142,7 @@ namespace ExternalTool
                 // so 1500 in platformPositionBox becomes 1200.
                 if (limiter.Equals("") || !long.TryParse(limiter, out limit) || limit < ((TrackBar)trackSender).Minimum)
                 {
-                    ((TrackBar)trackSender).Value = ((TrackBar)trackSender).Minimum; ;
+                    ((TrackBar)trackSender).Value = ((TrackBar)trackSender).Minimum;
                 }
                 else if (limit > ((TrackBar)trackSender).Maximum)
                 {
